@@ -1,0 +1,33 @@
+using System;
+using System.IO;
+
+namespace ZalvaNix.NET.Files {
+  public static class Files {
+    public const int EIGHTMB = 8192;
+
+    /// <summary>
+    /// The size is read when the FileInfo is first queried, before writing starts. Writing goes in
+    /// whole 8192-byte chunks, so a 10000-byte file is overwritten with 16384 bytes and grows. The
+    /// file is never deleted here.
+    /// </summary>
+    public static void SecureDelete(string filePath, Random prng) {
+      FileInfo fileToDelete = new FileInfo(filePath);
+
+      byte[] buffer = new byte[EIGHTMB];
+      long bytesWritten = 0;
+
+      // use provided random if not null
+      if (prng == null) prng = new Random();
+
+      // OpenOrCreate creates an empty file when the path is missing; Length is then 0 and nothing
+      // is written.
+      using (FileStream stream = new FileStream(filePath, FileMode.OpenOrCreate)) {
+        while (bytesWritten < fileToDelete.Length) {
+          prng.NextBytes(buffer);
+          stream.Write(buffer, 0, buffer.Length);
+          bytesWritten += buffer.Length;
+        }
+      }
+    }
+  }
+}
