@@ -28,7 +28,8 @@ namespace ZalvaNix.NET.Application
             MutexAccessRule rule = new MutexAccessRule(new SecurityIdentifier(WellKnownSidType.WorldSid, null), MutexRights.FullControl, AccessControlType.Allow);
             MutexSecurity sec = new MutexSecurity();
             sec.AddAccessRule(rule);
-            m_mutex.SetAccessControl(sec);
+            // Platforms without access control (Mono) throw here; the rule is skipped there.
+            try { m_mutex.SetAccessControl(sec); } catch (PlatformNotSupportedException) { }
 
         }
 
