@@ -11,7 +11,7 @@ namespace DevComponents.DotNetBar
         public static string Strip(string text)
         {
             if (text == null) return null;
-            text = Regex.Replace(text, @"\r?\n?<br\s*/?>", "\n", RegexOptions.IgnoreCase);
+            text = Regex.Replace(text, @"\r?\n?<br\s*/?>\r?\n?", "\n", RegexOptions.IgnoreCase);
             return Regex.Replace(text, "<[^>]*>", string.Empty);
         }
     }

@@ -23,7 +23,7 @@ namespace ZalvaNix.Dialogs
         // WebSubmitAction Event //////////////////////////////////////////////
         private EventHandler<WebReportEventArgs>    m_eventWebSubmitAction;
         /// <summary>Event: WebSubmitAction</summary>
-        private event EventHandler<WebReportEventArgs> WebSubmitAction
+        public event EventHandler<WebReportEventArgs> WebSubmitAction
         {
             // Subscribing uses a lock-free compare-and-swap loop rather than a lock.
             // Delegate.Combine returns a new delegate, so the field is replaced only if no other

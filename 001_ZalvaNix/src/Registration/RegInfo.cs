@@ -140,7 +140,8 @@ namespace ZalvaNix.Registration {
           if (bDecrypt) {
             byte[] key, iv;
             GetKeyAndIV(sAuthorName, sProductName, out key, out iv);
-            sTmp = EnDecrypt.DecryptStringFromBytes_AES(btaCipher, key, iv);
+            // Trim the '\0' padding that encryption added, so the last field reads back as saved.
+            sTmp = EnDecrypt.DecryptStringFromBytes_AES(btaCipher, key, iv).TrimEnd('\0');
           } else {
             var dec = new char[btaCipher.Length];
             int count = d.GetChars(btaCipher, 0, btaCipher.Length, dec, 0);

@@ -40,10 +40,9 @@ namespace ZalvaNix.Registration
         {
             if (string.IsNullOrEmpty(name))
                 throw new ArgumentException("The name must not be null, empty, or consist of whitespace characters", "name");
-            // A missing company falls back to a value derived from the name; an empty string is
-            // kept as is.
+            // A missing company falls back to the name reversed; an empty string is kept as is.
             if (company == null)
-                company = name.Reverse().ToString();
+                company = new string(name.Reverse().ToArray());
             var bufLen = keyLenCompany + keyLenName;
             HashAlgorithm hashIt = null;
             byte[] hashName, hashCompany;

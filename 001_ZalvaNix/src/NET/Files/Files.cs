@@ -8,7 +8,7 @@ namespace ZalvaNix.NET.Files {
     /// <summary>
     /// The size is read when the FileInfo is first queried, before writing starts. Writing goes in
     /// whole 8192-byte chunks, so a 10000-byte file is overwritten with 16384 bytes and grows. The
-    /// file is never deleted here.
+    /// file is then deleted.
     /// </summary>
     public static void SecureDelete(string filePath, Random prng) {
       FileInfo fileToDelete = new FileInfo(filePath);
@@ -19,8 +19,8 @@ namespace ZalvaNix.NET.Files {
       // use provided random if not null
       if (prng == null) prng = new Random();
 
-      // OpenOrCreate creates an empty file when the path is missing; Length is then 0 and nothing
-      // is written.
+      // OpenOrCreate creates an empty file when the path is missing; Length is then 0, nothing is
+      // written and the empty file is deleted below.
       using (FileStream stream = new FileStream(filePath, FileMode.OpenOrCreate)) {
         while (bytesWritten < fileToDelete.Length) {
           prng.NextBytes(buffer);
@@ -28,6 +28,7 @@ namespace ZalvaNix.NET.Files {
           bytesWritten += buffer.Length;
         }
       }
+      fileToDelete.Delete();
     }
   }
 }
