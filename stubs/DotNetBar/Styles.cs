@@ -8,13 +8,13 @@ namespace DevComponents.DotNetBar
     public enum eColorSchemePart { BarBackground, BarBackground2, ItemText, PanelBackground, PanelBackground2, PanelBorder, PanelText }
     public enum eCornerType { Square, Rounded }
     public enum eDotNetBarStyle { StyleManagerControlled }
-    public enum eShortcut { None, F2 }
+    public enum eShortcut { F2 }
     public enum eStyleBackgroundImage { TopLeft }
-    public enum eStyleBorderType { None, Solid }
-    public enum eStyleTextAlignment { Near, Center }
+    public enum eStyleBorderType { Solid }
+    public enum eStyleTextAlignment { Center }
     public enum eExplorerBarStockStyle { SystemColors }
-    public enum eBorderType { None, RaisedInner }
-    public enum eBorderSide { None, Bottom }
+    public enum eBorderType { RaisedInner }
+    public enum eBorderSide { Bottom }
 
     public class ElementStyle
     {
@@ -44,10 +44,9 @@ namespace DevComponents.DotNetBar
         public eColorSchemePart TextColorSchemePart { get; set; }
     }
 
-    /// <summary>A color given directly or by the part of the color scheme it follows.</summary>
+    /// <summary>A color given by the part of the color scheme it follows.</summary>
     public class ColorEx
     {
-        public Color Color { get; set; }
         public eColorSchemePart ColorSchemePart { get; set; }
     }
 
