@@ -18,6 +18,9 @@ namespace Tests
             Assert.Equal("héllo world, twenty+", EnDecrypt.DecryptStringFromBytes_AES(aes, Key, IV).TrimEnd('\0'));
             byte[] rijndael = EnDecrypt.EncryptStringToBytes_Rijndael("secret", Key, IV);
             Assert.Equal("secret", EnDecrypt.DecryptStringFromBytes_Rijndael(rijndael, Key, IV).TrimEnd('\0'));
+            string longText = "é" + new string('a', 1100);
+            byte[] longCipher = EnDecrypt.EncryptStringToBytes_AES(longText, Key, IV);
+            Assert.Equal(longText, EnDecrypt.DecryptStringFromBytes_AES(longCipher, Key, IV).TrimEnd('\0'));
         }
 
         [Fact]

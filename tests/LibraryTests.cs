@@ -1,13 +1,16 @@
 using System;
 using System.ComponentModel;
+using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Text;
+using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 using ZalvaNix.Dialogs;
 using ZalvaNix.NET.Config;
 using ZalvaNix.NET.Constants;
+using ZalvaNix.NET.Dialogs;
 using ZalvaNix.NET.Format;
 using ZalvaNix.NET.Logging;
 using ZalvaNix.NET.Shell;
@@ -102,6 +105,13 @@ namespace Tests
             log.Writer.Dispose();
             File.Delete(path);
             File.Delete(path + ".1");
+            MsgLog off = new MsgLog { LogLevel = LoggingLevel.None };
+            Assert.True(off.Initialize(path));
+            off.LogFatal("failed");
+            off.LogFatal("failed {0}", 1);
+            Assert.Equal("", ReadShared(path));
+            off.Writer.Dispose();
+            File.Delete(path);
         }
 
         [Theory]
@@ -170,6 +180,21 @@ namespace Tests
             Directory.Delete(dir, true);
         }
 
+        [Fact]
+        public void SplashThreadHandlesItsWindowMessages()
+        {
+            using (Splash splash = new Splash { SplashImage = new Bitmap(30, 20) })
+            {
+                ManualResetEvent closed = new ManualResetEvent(false);
+                splash.SplashWindowClosed += (s, e) => closed.Set();
+                splash.ShowThreaded();
+                Assert.True(SpinWait.SpinUntil(() => splash.IsHandleCreated, 5000));
+                splash.BeginInvoke((MethodInvoker)(() => splash.Done = true));
+                Assert.True(closed.WaitOne(5000));
+                splash.HideThreaded();
+            }
+        }
+
         private static string ShowAndClose(bool omitEnvironment)
         {
             using (UnhandledExceptionDlg dlg = new UnhandledExceptionDlg { Exception = new InvalidOperationException("boom") })
@@ -181,6 +206,25 @@ namespace Tests
                 };
                 dlg.ShowDialog();
                 return dlg.CompleteInfo;
+            }
+        }
+
+        [Fact]
+        public void EnterInTheExceptionDialogNotesStartsANewLine()
+        {
+            using (UnhandledExceptionDlg dlg = new UnhandledExceptionDlg { Exception = new InvalidOperationException("boom") })
+            {
+                DialogResult afterEnter = DialogResult.None;
+                dlg.Shown += (s, e) =>
+                {
+                    TextBox notes = CleanerFixture.Field<TextBox>(dlg, "m_tbxUserInfo");
+                    Message enter = Message.Create(notes.Handle, 0x100, (IntPtr)Keys.Enter, IntPtr.Zero);
+                    notes.PreProcessMessage(ref enter);
+                    afterEnter = dlg.DialogResult;
+                    dlg.Close();
+                };
+                dlg.ShowDialog();
+                Assert.Equal(DialogResult.None, afterEnter);
             }
         }
 

@@ -86,7 +86,7 @@ namespace ShareazaCleaner
           AppDomain.CurrentDomain.UnhandledException +=
             new UnhandledExceptionEventHandler(CurrentDomain_UnhandledException);
 
-          Log = new MsgLog();
+          Log = new MsgLog { LogLevel = (LoggingLevel)config.LogLevel };
           Log.Initialize(config.LogPath, true);
 
           Log.LogInfo("LocalUserAppDataPath: {0}", Application.LocalUserAppDataPath);

@@ -70,6 +70,7 @@ namespace ZalvaNix.Crypto
 					{
 						//Write all data to the stream.
 						swEncrypt.Write(plainText);
+						swEncrypt.Flush();
 						csEncrypt.FlushFinalBlock();
 					}
 				}

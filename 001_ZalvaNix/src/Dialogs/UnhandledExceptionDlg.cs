@@ -834,6 +834,7 @@ namespace ZalvaNix.Dialogs
             //
             // m_tbxUserInfo
             //
+            this.m_tbxUserInfo.AcceptsReturn = true;
             this.m_tbxUserInfo.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
             this.m_tbxUserInfo.Border.Class = "TextBoxBorder";
             this.m_tbxUserInfo.Border.CornerType = eCornerType.Square;

@@ -48,8 +48,8 @@ namespace ZalvaNix.NET.Dialogs
         }
 
         /// <summary>
-        /// Runs on the background thread and shows the form and touches Opacity from there, not
-        /// from the thread that created it.
+        /// Runs on the background thread, which creates the window when it shows the form and then
+        /// pumps that window's messages, so clicks and keys reach it.
         /// </summary>
         void SplashScreenProc()
         {
@@ -73,6 +73,7 @@ namespace ZalvaNix.NET.Dialogs
                     Opacity = new_opacity;
                 }
                 this.Refresh();
+                System.Windows.Forms.Application.DoEvents();
                 if(DateTime.Now > t)
                     Done = true;
             }

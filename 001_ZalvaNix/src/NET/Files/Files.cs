@@ -7,8 +7,8 @@ namespace ZalvaNix.NET.Files {
 
     /// <summary>
     /// The size is read when the FileInfo is first queried, before writing starts. Writing goes in
-    /// whole 8192-byte chunks, so a 10000-byte file is overwritten with 16384 bytes and grows. The
-    /// file is then deleted.
+    /// 8192-byte chunks, the last one cut to the size, so the file never grows. The file is then
+    /// deleted.
     /// </summary>
     public static void SecureDelete(string filePath, Random prng) {
       FileInfo fileToDelete = new FileInfo(filePath);
@@ -24,8 +24,9 @@ namespace ZalvaNix.NET.Files {
       using (FileStream stream = new FileStream(filePath, FileMode.OpenOrCreate)) {
         while (bytesWritten < fileToDelete.Length) {
           prng.NextBytes(buffer);
-          stream.Write(buffer, 0, buffer.Length);
-          bytesWritten += buffer.Length;
+          int count = (int)Math.Min(buffer.Length, fileToDelete.Length - bytesWritten);
+          stream.Write(buffer, 0, count);
+          bytesWritten += count;
         }
       }
       fileToDelete.Delete();

@@ -54,17 +54,18 @@ namespace ZalvaNix.NET.Logging {
     public bool Initialized { get; protected set; }
 
     /// <summary>
-    /// The check and the setup are not atomic. Two threads that both see IsValueCreated false will
-    /// each run Initialize, and the second one truncates and reopens the file.
+    /// The check and the setup run under one lock, so only the first caller runs Initialize.
     /// </summary>
     public static MsgLog Shared {
       get {
-        if (!ms_sharedInstance.IsValueCreated) {
-          //the first call creates the singleton
-          ms_sharedInstance.Value.Facility = "Global";
-          // Initialize needs the facility set first, because it writes a "Started" line stamped
-          // with the facility.
-          ms_sharedInstance.Value.Initialize(null, true);
+        lock (ms_sharedInstance) {
+          if (!ms_sharedInstance.IsValueCreated) {
+            //the first call creates the singleton
+            ms_sharedInstance.Value.Facility = "Global";
+            // Initialize needs the facility set first, because it can write a "Started" line
+            // stamped with the facility.
+            ms_sharedInstance.Value.Initialize(null, true);
+          }
         }
         return ms_sharedInstance.Value;
       }
@@ -109,6 +110,7 @@ namespace ZalvaNix.NET.Logging {
         }
         // open stream and create file if not already
         lock (m_locker) {
+          if (Writer != null) Writer.Dispose();
           Writer = File.CreateText(LogFilePath);
         }
         // Must be set before logging, because Log returns early while Initialized is false.
@@ -180,7 +182,7 @@ namespace ZalvaNix.NET.Logging {
     /// <param name="message"></param>
     public void Log(LoggingLevel level, string message) {
       // if not active, exit
-      if (!Initialized || level < LogLevel) { return; }
+      if (!Initialized || LogLevel == LoggingLevel.None || level < LogLevel) { return; }
 
       // use internal buffer protected by lock
       lock (m_locker) {
@@ -210,8 +212,8 @@ namespace ZalvaNix.NET.Logging {
     /// <param name="message"></param>
     /// <param name="args"></param>
     public void Log(LoggingLevel level, string message, params object[] args) {
-      // if below level, exit
-      if (level < LogLevel) { return; }
+      // if below level or logging is off, exit
+      if (LogLevel == LoggingLevel.None || level < LogLevel) { return; }
 
       // use internal buffer protected by lock
       lock (m_locker) {
@@ -278,9 +280,9 @@ namespace ZalvaNix.NET.Logging {
           }
         }
 
+        //now create the new log, or append to the current one if it could not be archived
+        Writer = bFoundOpenSlot ? File.AppendText(LogFilePath) : File.CreateText(LogFilePath);
       }
-      //now create the new log
-      Writer = File.CreateText(LogFilePath);
     }
     #endregion
 
