@@ -34,7 +34,7 @@ namespace ShareazaCleaner
             anyEx = null;
             try
             {
-                RegistryKey rkRFL = Registry.CurrentUser.OpenSubKey(@"Software\Shareaza\Shareaza\Recent File List", true);
+                using RegistryKey rkRFL = Registry.CurrentUser.OpenSubKey(@"Software\Shareaza\Shareaza\Recent File List", true);
                 List<string> lstFilesToDelete = new List<string>(8);
 
                 if (rkRFL != null)
@@ -131,7 +131,7 @@ namespace ShareazaCleaner
 
             try
             {
-                RegistryKey rk = Registry.CurrentUser.OpenSubKey(@"Software\Shareaza\Shareaza\Search", false);
+                using RegistryKey rk = Registry.CurrentUser.OpenSubKey(@"Software\Shareaza\Shareaza\Search", false);
                 if (rk == null)
                 {
                     string sMsg = "An error was encountered trying open the Search Registry.  "
@@ -184,7 +184,7 @@ namespace ShareazaCleaner
 
             try
             {
-                RegistryKey rk = Registry.CurrentUser.OpenSubKey(@"Software\Shareaza\Shareaza\Search", true);
+                using RegistryKey rk = Registry.CurrentUser.OpenSubKey(@"Software\Shareaza\Shareaza\Search", true);
                 if (rk == null)
                 {
                     string sMsg = "An error was encountered trying open the Search Registry.  "
