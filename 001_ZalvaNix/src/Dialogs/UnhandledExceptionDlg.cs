@@ -21,42 +21,8 @@ namespace ZalvaNix.Dialogs
     public class UnhandledExceptionDlg : Form
     {
         // WebSubmitAction Event //////////////////////////////////////////////
-        private EventHandler<WebReportEventArgs>    m_eventWebSubmitAction;
         /// <summary>Event: WebSubmitAction</summary>
-        public event EventHandler<WebReportEventArgs> WebSubmitAction
-        {
-            // Subscribing uses a lock-free compare-and-swap loop rather than a lock.
-            // Delegate.Combine returns a new delegate, so the field is replaced only if no other
-            // thread changed it since it was read.
-            add
-            {
-                EventHandler<WebReportEventArgs> handler;
-                // Reading once before the loop gives the first compare value. Each failed exchange
-                // hands back the current field, which the next pass retries with.
-                EventHandler<WebReportEventArgs> original = m_eventWebSubmitAction;
-                do
-                {
-                    handler = original;
-                    EventHandler<WebReportEventArgs> newHandler = (EventHandler<WebReportEventArgs>)Delegate.Combine(handler, value);
-                    // The exchange succeeds only while the field still equals handler. Its return
-                    // value is the field as it was before the call, so equality ends the loop.
-                    original = System.Threading.Interlocked.CompareExchange(ref m_eventWebSubmitAction, newHandler, handler);
-                } while (original != handler);
-            }
-            // This mirrors add. Delegate.Remove of a handler that was never added returns the list
-            // unchanged, and removing the last one leaves the field null.
-            remove
-            {
-                EventHandler<WebReportEventArgs> handler;
-                EventHandler<WebReportEventArgs> original = m_eventWebSubmitAction;
-                do
-                {
-                    handler = original;
-                    EventHandler<WebReportEventArgs> newHandler = (EventHandler<WebReportEventArgs>)Delegate.Remove(handler, value);
-                    original = System.Threading.Interlocked.CompareExchange(ref m_eventWebSubmitAction, newHandler, handler);
-                } while (original != handler);
-            }
-        }
+        public event EventHandler<WebReportEventArgs> WebSubmitAction;
 
         // Designer Fields ////////////////////////////////////////////////////
         private IContainer components;
@@ -364,7 +330,7 @@ namespace ZalvaNix.Dialogs
         /// <summary>
         /// Handles the click event for the Copy Bug Report button.
         /// </summary>
-        private void buttonX1_Click(object sender, EventArgs e)
+        private void m_btxCopyBR_Click(object sender, EventArgs e)
         {
             // The report always contains at least line breaks, so the text passed here is never
             // empty.
@@ -374,7 +340,7 @@ namespace ZalvaNix.Dialogs
         /// <summary>
         /// Handles the click event for the Submit Bug Report button.
         /// </summary>
-        private void buttonX3_Click(object sender, EventArgs e)
+        private void m_btxSubmitBR_Click(object sender, EventArgs e)
         {
             // Whitespace-only notes count as empty. The question defaults to No, so pressing Enter
             // cancels the submit.
@@ -393,7 +359,7 @@ namespace ZalvaNix.Dialogs
 
             string allInfo = GetAllInfo();
             // With no handler attached, Submit does nothing and the dialog stays open.
-            if (m_eventWebSubmitAction != null)
+            if (WebSubmitAction != null)
             {
                 // The handler gets each section untrimmed and separately, with environment as an
                 // empty string when the omit box is checked.
@@ -401,7 +367,7 @@ namespace ZalvaNix.Dialogs
                     (m_cbxOmitEnv.Checked ? string.Empty : m_tbxEnvironment.Text),
                     m_tbxExTechDetails.Text, m_tbxUserInfo.Text);
 
-                m_eventWebSubmitAction(this, wra);
+                WebSubmitAction(this, wra);
                 // When CloseDialog is left false, the dialog stays open, so the user can edit and
                 // submit again.
                 if (wra.CloseDialog)
@@ -509,7 +475,7 @@ namespace ZalvaNix.Dialogs
             this.m_btxCopyBR.Style = eDotNetBarStyle.StyleManagerControlled;
             this.m_btxCopyBR.TabIndex = 4;
             this.m_btxCopyBR.Text = "<div align=\"center\">&Copy Bug Report<br/>to the Clipboard</div>";
-            this.m_btxCopyBR.Click += new EventHandler(this.buttonX1_Click);
+            this.m_btxCopyBR.Click += new EventHandler(this.m_btxCopyBR_Click);
             //
             // buttonX2
             //
@@ -635,7 +601,7 @@ namespace ZalvaNix.Dialogs
             this.m_btxSubmitBR.Style = eDotNetBarStyle.StyleManagerControlled;
             this.m_btxSubmitBR.TabIndex = 5;
             this.m_btxSubmitBR.Text = "<div align=\"center\">&Submit Bug Report<br/>\r\nvia the Internet</div>";
-            this.m_btxSubmitBR.Click += new EventHandler(this.buttonX3_Click);
+            this.m_btxSubmitBR.Click += new EventHandler(this.m_btxSubmitBR_Click);
             //
             // navigationPane1
             //
