@@ -3,7 +3,7 @@ using System.IO;
 
 namespace ZalvaNix.NET.Files {
   public static class Files {
-    public const int EIGHTMB = 8192;
+    public const int EIGHTKB = 8192;
 
     /// <summary>
     /// The size is read when the FileInfo is first queried, before writing starts. Writing goes in
@@ -13,7 +13,7 @@ namespace ZalvaNix.NET.Files {
     public static void SecureDelete(string filePath, Random prng) {
       FileInfo fileToDelete = new FileInfo(filePath);
 
-      byte[] buffer = new byte[EIGHTMB];
+      byte[] buffer = new byte[EIGHTKB];
       long bytesWritten = 0;
 
       // use provided random if not null
