@@ -17,10 +17,10 @@ namespace ZalvaNix.NET.Application
             // Reads the entry assembly's GuidAttribute, so the entry assembly must carry one;
             // GetValue(0) fails when it is absent.
             GuidAttribute appGuid = (GuidAttribute)Assembly.GetEntryAssembly().GetCustomAttributes(typeof(GuidAttribute), false).GetValue(0);
-            string appId = appGuid.Value.ToString();
+            string appId = appGuid.Value;
             // With the Global prefix the name is shared across all sessions on the machine;
             // without it the mutex is scoped to the current session.
-            string mutexId = useGlobalMutex ? string.Format("Global\\{{{0}}}", appId) : appId.ToString();
+            string mutexId = useGlobalMutex ? string.Format("Global\\{{{0}}}", appId) : appId;
             m_mutex = new Mutex(false, mutexId);
 
             // Grants full control to Everyone so processes running under other accounts can open
