@@ -1,12 +1,8 @@
-using System.Diagnostics.CodeAnalysis;
-using System.Security.Cryptography;
-using System.Windows.Forms;
-
 namespace ZalvaNix.NET.Logging
 {
 	/// <summary>
 	/// Defines the logging level for detailing log information.
-	/// Higher level values indicate more detailed logging.
+	/// Higher level values are more severe; Verbose logs the most detail.
 	/// </summary>
 	public enum LoggingLevel
 	{

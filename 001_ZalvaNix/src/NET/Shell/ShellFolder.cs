@@ -17,7 +17,7 @@ namespace ZalvaNix.NET.Shell
         /// <summary>
 		/// Resolve the path to a shortcut (usually a .lnk file).
 		/// </summary>
-		/// <param name="linkFilePath">The shortcut file name to resolve. The .lnk ext ension may be optionally omitted.</param>
+		/// <param name="linkFilePath">The shortcut file name to resolve. The .lnk extension may be optionally omitted.</param>
 		/// <returns>Resolved path if successful, exception if unsuccessful. Throws a Win32Exception if the targetPath can't be resolved.</returns>
 		/// <remarks>See http://support.microsoft.com/kb/q195319/ for more info.</remarks>
         public static string ResolveShortcut(string linkFilePath) {
