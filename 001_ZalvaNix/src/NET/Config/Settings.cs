@@ -137,8 +137,8 @@ namespace ZalvaNix.NET.Config {
   [Serializable]
   public class SettingsHashtable : Hashtable {
     public override void Add(object key, object value) {
-      // Add overwrites an existing key where Hashtable.Add would throw. Note that base[key] here
-      // is the overridden indexer below.
+      // Add overwrites an existing key where Hashtable.Add would throw. base[key] is Hashtable's
+      // own indexer, so the value is stored as given and not wrapped in an Item.
       base[key] = value;
     }
 
@@ -152,8 +152,8 @@ namespace ZalvaNix.NET.Config {
 
     public override object this[object key] {
       get {
-        // base[key] resolves to this overridden indexer itself, so each read calls back into it
-        // without end and ends in StackOverflowException.
+        // base[key] is Hashtable's own indexer, so it returns the stored Item, or null when the
+        // key is missing.
         if (base[key] == null) throw new Exception("Item doesn't exist.");
 
         if (base[key] is Item<int?>) {
