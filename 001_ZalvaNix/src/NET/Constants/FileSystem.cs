@@ -10,22 +10,19 @@ namespace ZalvaNix.NET.Constants {
 
     public static string InvalidFilesystemCharsString {
       get {
-        string answer;
         lock (m_syncLock) {
           if (ms_invalidFilesystemChars == null) {
             // Built once from the cached list; later changes to that list are not reflected in
             // this string.
             ms_invalidFilesystemChars = new string(InvalidFilesystemChars.ToArray());
           }
-          answer = ms_invalidFilesystemChars;
+          return ms_invalidFilesystemChars;
         }
-        return answer;
       }
     }
 
     public static IList<char> InvalidFilesystemChars {
       get {
-        IList<char> answer;
         lock (m_syncLock) {
           if (ms_invalidCharsUnique == null) {
             List<char> invalidChars = new List<char>(32);
@@ -40,9 +37,8 @@ namespace ZalvaNix.NET.Constants {
           }
           // The shared mutable list itself is returned, so a caller changing it changes it for
           // every later caller.
-          answer = ms_invalidCharsUnique;
+          return ms_invalidCharsUnique;
         }
-        return answer;
       }
     }
   }
