@@ -142,7 +142,7 @@ namespace ZalvaNix.NET.Config {
       base[key] = value;
     }
 
-    public new object this[object key, object argument] {
+    public object this[object key, object argument] {
       get {
         return base[key];
       }
